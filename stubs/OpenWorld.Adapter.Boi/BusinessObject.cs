@@ -58,9 +58,7 @@ namespace OpenWorld.Adapter.Boi
 
         protected static void initializeTypeInfo(string typeName, string tagName, int memberCount, int vectorCount, Type[] types, bool flag)
         {
-            TypeInfo typeInfo = info(typeName);
-            typeInfo.memberCount = memberCount;
-            typeInfo.types = types;
+            info(typeName).memberCount = memberCount;
         }
 
         protected static void registerTagName(string typeName, string tag, int member)
@@ -74,7 +72,7 @@ namespace OpenWorld.Adapter.Boi
         }
 
         /// <summary>The tag that setNames gave the type: its rows and replies are elements of that name.</summary>
-        public static string tagOf(Type type)
+        internal static string tagOf(Type type)
         {
             return info(type.AssemblyQualifiedName).names[0];
         }
@@ -141,7 +139,7 @@ namespace OpenWorld.Adapter.Boi
         /// type registers sets its member, a nested object for a supporting type, one element more
         /// of the vector for a vector index. Other tags are ignored.
         /// </summary>
-        public static BusinessObject fromElement(XElement element, Type type)
+        internal static BusinessObject fromElement(XElement element, Type type)
         {
             TypeInfo typeInfo = info(type.AssemblyQualifiedName);
             BusinessObject bo = new BusinessObject(type.AssemblyQualifiedName);
@@ -167,7 +165,7 @@ namespace OpenWorld.Adapter.Boi
         }
 
         /// <summary>Fills an object of the type among the given ones whose tag is the element's name.</summary>
-        public static BusinessObject fromElement(XElement element, Type[] types)
+        internal static BusinessObject fromElement(XElement element, Type[] types)
         {
             Type type = types.FirstOrDefault(t => tagOf(t) == element.Name.LocalName)
                 ?? throw new InvalidOperationException("No business object type has the tag " + element.Name.LocalName);

@@ -46,7 +46,7 @@ namespace OpenWorld.Adapter.Boi
         }
 
         /// <summary>Runs a query; each row is an element named by the tag, a child per non-null column.</summary>
-        public static IEnumerable<XElement> Query(string query, string tag, IDictionary<string, object> parameters)
+        internal static IEnumerable<XElement> Query(string query, string tag, IDictionary<string, object> parameters)
         {
             using SqliteConnection connection = Open();
             using SqliteCommand command = connection.CreateCommand();
@@ -65,7 +65,7 @@ namespace OpenWorld.Adapter.Boi
         }
 
         /// <summary>Runs a server function with its inputs by name; the reply is an element named by the function.</summary>
-        public static XElement Call(string function, IDictionary<string, string> inputs)
+        internal static XElement Call(string function, IDictionary<string, string> inputs)
         {
             if (!s_functions.TryGetValue(function, out var body))
                 throw new InvalidOperationException("Unknown server function: " + function);
@@ -99,7 +99,7 @@ namespace OpenWorld.Adapter.Boi
         }
 
         /// <summary>Rewrites a query of the server's language into SQLite SQL.</summary>
-        public static string Rewrite(SqliteConnection connection, string query)
+        private static string Rewrite(SqliteConnection connection, string query)
         {
             var tables = new HashSet<string>(read(connection, "SELECT name FROM sqlite_master WHERE type = 'table'", null), StringComparer.OrdinalIgnoreCase);
             Func<string, string> table = alias => tables.Contains(alias) ? alias
