@@ -16,7 +16,6 @@ namespace OpenWorld.Adapter.Boi
         public class BaanSqlQuerySpec
         {
             public readonly string query;
-            public readonly string name;
             public BaanSqlQueryLayoutSpec layoutDef;
             public readonly Type resultType;
             public BaanSqlQueryParameterSpec[] parameters = new BaanSqlQueryParameterSpec[0];
@@ -24,7 +23,6 @@ namespace OpenWorld.Adapter.Boi
             public BaanSqlQuerySpec(string query, string name, BaanSqlQueryLayoutSpec layout, Type resultType)
             {
                 this.query = query;
-                this.name = name;
                 layoutDef = layout;
                 this.resultType = resultType;
             }
@@ -51,12 +49,10 @@ namespace OpenWorld.Adapter.Boi
 
         public class BaanSqlQueryLayoutSpec
         {
-            public readonly string table;
             public BaanSqlQuerySubLayoutSpec[] subLayouts = new BaanSqlQuerySubLayoutSpec[0];
 
             public BaanSqlQueryLayoutSpec(string table, bool flag)
             {
-                this.table = table;
             }
 
             public void setSubLayouts(BaanSqlQuerySubLayoutSpec[] subLayouts)
@@ -67,26 +63,22 @@ namespace OpenWorld.Adapter.Boi
 
         public class BaanSqlQuerySubLayoutSpec
         {
-            public readonly BaanSqlQueryLayoutSpec layout;
             public readonly BaanSqlQuerySpec query;
 
             public BaanSqlQuerySubLayoutSpec(BaanSqlQueryLayoutSpec layout, bool flag, BaanSqlQuerySpec query, bool flag2, bool flag3)
             {
-                this.layout = layout;
                 this.query = query;
             }
         }
 
         public class BaanDllCallSpec
         {
-            public readonly string library;
             public readonly string function;
             public readonly Type resultType;
             public BaanDllCallParameterSpec[] parameters = new BaanDllCallParameterSpec[0];
 
             public BaanDllCallSpec(string library, string function, string returnType, string replyForm, Type resultType)
             {
-                this.library = library;
                 this.function = function;
                 this.resultType = resultType;
             }
