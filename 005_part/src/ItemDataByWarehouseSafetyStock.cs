@@ -36,26 +36,17 @@ public class ItemDataByWarehouseSafetyStock : BusinessObject {
   public bool hasWarehouse() {
     return hasMember(m_Warehouse);
   }
-  public void setWarehouse(string p_Warehouse) {
-    setPrimalMember(TypeCode.String, m_Warehouse, p_Warehouse, TAG_Warehouse, true);
-  }
   public string getUnit() {
     return (string)getPrimalMember(TypeCode.String, m_Unit, null, true);
   }
   public bool hasUnit() {
     return hasMember(m_Unit);
   }
-  public void setUnit(string p_Unit) {
-    setPrimalMember(TypeCode.String, m_Unit, p_Unit, TAG_Unit, true);
-  }
   public double getSafetyStock() {
     return (double)getPrimalMember(TypeCode.Double, m_SafetyStock, null, true);
   }
   public bool hasSafetyStock() {
     return hasMember(m_SafetyStock);
-  }
-  public void setSafetyStock(double p_SafetyStock) {
-    setPrimalMember(TypeCode.Double, m_SafetyStock, p_SafetyStock, TAG_SafetyStock, true);
   }
   public static Type initializeClass() {
     return Type.GetType(_TYPE_NAME);

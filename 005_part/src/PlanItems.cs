@@ -284,17 +284,11 @@ public class PlanItems : BusinessObject {
   public bool hasPlanItem() {
     return hasMember(m_PlanItem);
   }
-  public void setPlanItem(string p_PlanItem) {
-    setPrimalMember(TypeCode.String, m_PlanItem, p_PlanItem, TAG_PlanItem, true);
-  }
   public byte getPlanItemType() {
     return (byte)getPrimalMember(TypeCode.Byte, m_PlanItemType, null, true);
   }
   public bool hasPlanItemType() {
     return hasMember(m_PlanItemType);
-  }
-  public void setPlanItemType(byte p_PlanItemType) {
-    setPrimalMember(TypeCode.Byte, m_PlanItemType, p_PlanItemType, TAG_PlanItemType, true);
   }
   public string getWarehouse() {
     return (string)getPrimalMember(TypeCode.String, m_Warehouse, null, true);
@@ -302,17 +296,11 @@ public class PlanItems : BusinessObject {
   public bool hasWarehouse() {
     return hasMember(m_Warehouse);
   }
-  public void setWarehouse(string p_Warehouse) {
-    setPrimalMember(TypeCode.String, m_Warehouse, p_Warehouse, TAG_Warehouse, true);
-  }
   public string getItem() {
     return (string)getPrimalMember(TypeCode.String, m_Item, null, true);
   }
   public bool hasItem() {
     return hasMember(m_Item);
-  }
-  public void setItem(string p_Item) {
-    setPrimalMember(TypeCode.String, m_Item, p_Item, TAG_Item, true);
   }
   public string getCluster() {
     return (string)getPrimalMember(TypeCode.String, m_Cluster, null, true);
@@ -320,17 +308,11 @@ public class PlanItems : BusinessObject {
   public bool hasCluster() {
     return hasMember(m_Cluster);
   }
-  public void setCluster(string p_Cluster) {
-    setPrimalMember(TypeCode.String, m_Cluster, p_Cluster, TAG_Cluster, true);
-  }
   public double getExtraLeadTime() {
     return (double)getPrimalMember(TypeCode.Double, m_ExtraLeadTime, null, true);
   }
   public bool hasExtraLeadTime() {
     return hasMember(m_ExtraLeadTime);
-  }
-  public void setExtraLeadTime(double p_ExtraLeadTime) {
-    setPrimalMember(TypeCode.Double, m_ExtraLeadTime, p_ExtraLeadTime, TAG_ExtraLeadTime, true);
   }
   public short getForecastTimeFence() {
     return (short)getPrimalMember(TypeCode.Int16, m_ForecastTimeFence, null, true);
@@ -338,17 +320,11 @@ public class PlanItems : BusinessObject {
   public bool hasForecastTimeFence() {
     return hasMember(m_ForecastTimeFence);
   }
-  public void setForecastTimeFence(short p_ForecastTimeFence) {
-    setPrimalMember(TypeCode.Int16, m_ForecastTimeFence, p_ForecastTimeFence, TAG_ForecastTimeFence, true);
-  }
   public short getTimeFence() {
     return (short)getPrimalMember(TypeCode.Int16, m_TimeFence, null, true);
   }
   public bool hasTimeFence() {
     return hasMember(m_TimeFence);
-  }
-  public void setTimeFence(short p_TimeFence) {
-    setPrimalMember(TypeCode.Int16, m_TimeFence, p_TimeFence, TAG_TimeFence, true);
   }
   public short getATPHorizon() {
     return (short)getPrimalMember(TypeCode.Int16, m_ATPHorizon, null, true);
@@ -356,17 +332,11 @@ public class PlanItems : BusinessObject {
   public bool hasATPHorizon() {
     return hasMember(m_ATPHorizon);
   }
-  public void setATPHorizon(short p_ATPHorizon) {
-    setPrimalMember(TypeCode.Int16, m_ATPHorizon, p_ATPHorizon, TAG_ATPHorizon, true);
-  }
   public string getPlanningID() {
     return (string)getPrimalMember(TypeCode.String, m_PlanningID, null, true);
   }
   public bool hasPlanningID() {
     return hasMember(m_PlanningID);
-  }
-  public void setPlanningID(string p_PlanningID) {
-    setPrimalMember(TypeCode.String, m_PlanningID, p_PlanningID, TAG_PlanningID, true);
   }
   public byte getDependentDemand() {
     return (byte)getPrimalMember(TypeCode.Byte, m_DependentDemand, null, true);
@@ -374,17 +344,11 @@ public class PlanItems : BusinessObject {
   public bool hasDependentDemand() {
     return hasMember(m_DependentDemand);
   }
-  public void setDependentDemand(byte p_DependentDemand) {
-    setPrimalMember(TypeCode.Byte, m_DependentDemand, p_DependentDemand, TAG_DependentDemand, true);
-  }
   public byte getDefaultSupplySource() {
     return (byte)getPrimalMember(TypeCode.Byte, m_DefaultSupplySource, null, true);
   }
   public bool hasDefaultSupplySource() {
     return hasMember(m_DefaultSupplySource);
-  }
-  public void setDefaultSupplySource(byte p_DefaultSupplySource) {
-    setPrimalMember(TypeCode.Byte, m_DefaultSupplySource, p_DefaultSupplySource, TAG_DefaultSupplySource, true);
   }
   public byte getOrderATPCheck() {
     return (byte)getPrimalMember(TypeCode.Byte, m_OrderATPCheck, null, true);
@@ -392,17 +356,11 @@ public class PlanItems : BusinessObject {
   public bool hasOrderATPCheck() {
     return hasMember(m_OrderATPCheck);
   }
-  public void setOrderATPCheck(byte p_OrderATPCheck) {
-    setPrimalMember(TypeCode.Byte, m_OrderATPCheck, p_OrderATPCheck, TAG_OrderATPCheck, true);
-  }
   public byte getCapacityATP() {
     return (byte)getPrimalMember(TypeCode.Byte, m_CapacityATP, null, true);
   }
   public bool hasCapacityATP() {
     return hasMember(m_CapacityATP);
-  }
-  public void setCapacityATP(byte p_CapacityATP) {
-    setPrimalMember(TypeCode.Byte, m_CapacityATP, p_CapacityATP, TAG_CapacityATP, true);
   }
   public byte getPlanLevel() {
     return (byte)getPrimalMember(TypeCode.Byte, m_PlanLevel, null, true);
@@ -410,17 +368,11 @@ public class PlanItems : BusinessObject {
   public bool hasPlanLevel() {
     return hasMember(m_PlanLevel);
   }
-  public void setPlanLevel(byte p_PlanLevel) {
-    setPrimalMember(TypeCode.Byte, m_PlanLevel, p_PlanLevel, TAG_PlanLevel, true);
-  }
   public string getItemSignal() {
     return (string)getPrimalMember(TypeCode.String, m_ItemSignal, null, true);
   }
   public bool hasItemSignal() {
     return hasMember(m_ItemSignal);
-  }
-  public void setItemSignal(string p_ItemSignal) {
-    setPrimalMember(TypeCode.String, m_ItemSignal, p_ItemSignal, TAG_ItemSignal, true);
   }
   public byte getItemType() {
     return (byte)getPrimalMember(TypeCode.Byte, m_ItemType, null, true);
@@ -428,17 +380,11 @@ public class PlanItems : BusinessObject {
   public bool hasItemType() {
     return hasMember(m_ItemType);
   }
-  public void setItemType(byte p_ItemType) {
-    setPrimalMember(TypeCode.Byte, m_ItemType, p_ItemType, TAG_ItemType, true);
-  }
   public string getItemGroup() {
     return (string)getPrimalMember(TypeCode.String, m_ItemGroup, null, true);
   }
   public bool hasItemGroup() {
     return hasMember(m_ItemGroup);
-  }
-  public void setItemGroup(string p_ItemGroup) {
-    setPrimalMember(TypeCode.String, m_ItemGroup, p_ItemGroup, TAG_ItemGroup, true);
   }
   public string getDescription() {
     return (string)getPrimalMember(TypeCode.String, m_Description, null, true);
@@ -446,17 +392,11 @@ public class PlanItems : BusinessObject {
   public bool hasDescription() {
     return hasMember(m_Description);
   }
-  public void setDescription(string p_Description) {
-    setPrimalMember(TypeCode.String, m_Description, p_Description, TAG_Description, true);
-  }
   public string getInventoryUnit() {
     return (string)getPrimalMember(TypeCode.String, m_InventoryUnit, null, true);
   }
   public bool hasInventoryUnit() {
     return hasMember(m_InventoryUnit);
-  }
-  public void setInventoryUnit(string p_InventoryUnit) {
-    setPrimalMember(TypeCode.String, m_InventoryUnit, p_InventoryUnit, TAG_InventoryUnit, true);
   }
   public string getProductType() {
     return (string)getPrimalMember(TypeCode.String, m_ProductType, null, true);
@@ -464,17 +404,11 @@ public class PlanItems : BusinessObject {
   public bool hasProductType() {
     return hasMember(m_ProductType);
   }
-  public void setProductType(string p_ProductType) {
-    setPrimalMember(TypeCode.String, m_ProductType, p_ProductType, TAG_ProductType, true);
-  }
   public string getSelectionCode() {
     return (string)getPrimalMember(TypeCode.String, m_SelectionCode, null, true);
   }
   public bool hasSelectionCode() {
     return hasMember(m_SelectionCode);
-  }
-  public void setSelectionCode(string p_SelectionCode) {
-    setPrimalMember(TypeCode.String, m_SelectionCode, p_SelectionCode, TAG_SelectionCode, true);
   }
   public string getProject() {
     return (string)getPrimalMember(TypeCode.String, m_Project, null, true);
@@ -482,17 +416,11 @@ public class PlanItems : BusinessObject {
   public bool hasProject() {
     return hasMember(m_Project);
   }
-  public void setProject(string p_Project) {
-    setPrimalMember(TypeCode.String, m_Project, p_Project, TAG_Project, true);
-  }
   public string getDefaultItem() {
     return (string)getPrimalMember(TypeCode.String, m_DefaultItem, null, true);
   }
   public bool hasDefaultItem() {
     return hasMember(m_DefaultItem);
-  }
-  public void setDefaultItem(string p_DefaultItem) {
-    setPrimalMember(TypeCode.String, m_DefaultItem, p_DefaultItem, TAG_DefaultItem, true);
   }
   public string getCommodityCode() {
     return (string)getPrimalMember(TypeCode.String, m_CommodityCode, null, true);
@@ -500,17 +428,11 @@ public class PlanItems : BusinessObject {
   public bool hasCommodityCode() {
     return hasMember(m_CommodityCode);
   }
-  public void setCommodityCode(string p_CommodityCode) {
-    setPrimalMember(TypeCode.String, m_CommodityCode, p_CommodityCode, TAG_CommodityCode, true);
-  }
   public byte getStockedItem() {
     return (byte)getPrimalMember(TypeCode.Byte, m_StockedItem, null, true);
   }
   public bool hasStockedItem() {
     return hasMember(m_StockedItem);
-  }
-  public void setStockedItem(byte p_StockedItem) {
-    setPrimalMember(TypeCode.Byte, m_StockedItem, p_StockedItem, TAG_StockedItem, true);
   }
   public string getProductLine() {
     return (string)getPrimalMember(TypeCode.String, m_ProductLine, null, true);
@@ -518,17 +440,11 @@ public class PlanItems : BusinessObject {
   public bool hasProductLine() {
     return hasMember(m_ProductLine);
   }
-  public void setProductLine(string p_ProductLine) {
-    setPrimalMember(TypeCode.String, m_ProductLine, p_ProductLine, TAG_ProductLine, true);
-  }
   public string getProductClass() {
     return (string)getPrimalMember(TypeCode.String, m_ProductClass, null, true);
   }
   public bool hasProductClass() {
     return hasMember(m_ProductClass);
-  }
-  public void setProductClass(string p_ProductClass) {
-    setPrimalMember(TypeCode.String, m_ProductClass, p_ProductClass, TAG_ProductClass, true);
   }
   public string getDescriptionB() {
     return (string)getPrimalMember(TypeCode.String, m_DescriptionB, null, true);
@@ -536,17 +452,11 @@ public class PlanItems : BusinessObject {
   public bool hasDescriptionB() {
     return hasMember(m_DescriptionB);
   }
-  public void setDescriptionB(string p_DescriptionB) {
-    setPrimalMember(TypeCode.String, m_DescriptionB, p_DescriptionB, TAG_DescriptionB, true);
-  }
   public string getDescriptionD() {
     return (string)getPrimalMember(TypeCode.String, m_DescriptionD, null, true);
   }
   public bool hasDescriptionD() {
     return hasMember(m_DescriptionD);
-  }
-  public void setDescriptionD(string p_DescriptionD) {
-    setPrimalMember(TypeCode.String, m_DescriptionD, p_DescriptionD, TAG_DescriptionD, true);
   }
   public string getDescriptionC() {
     return (string)getPrimalMember(TypeCode.String, m_DescriptionC, null, true);
@@ -554,17 +464,11 @@ public class PlanItems : BusinessObject {
   public bool hasDescriptionC() {
     return hasMember(m_DescriptionC);
   }
-  public void setDescriptionC(string p_DescriptionC) {
-    setPrimalMember(TypeCode.String, m_DescriptionC, p_DescriptionC, TAG_DescriptionC, true);
-  }
   public byte getDefaultItemType() {
     return (byte)getPrimalMember(TypeCode.Byte, m_DefaultItemType, null, true);
   }
   public bool hasDefaultItemType() {
     return hasMember(m_DefaultItemType);
-  }
-  public void setDefaultItemType(byte p_DefaultItemType) {
-    setPrimalMember(TypeCode.Byte, m_DefaultItemType, p_DefaultItemType, TAG_DefaultItemType, true);
   }
   public string getServiceItem() {
     return (string)getPrimalMember(TypeCode.String, m_ServiceItem, null, true);
@@ -572,17 +476,11 @@ public class PlanItems : BusinessObject {
   public bool hasServiceItem() {
     return hasMember(m_ServiceItem);
   }
-  public void setServiceItem(string p_ServiceItem) {
-    setPrimalMember(TypeCode.String, m_ServiceItem, p_ServiceItem, TAG_ServiceItem, true);
-  }
   public string getABCCode() {
     return (string)getPrimalMember(TypeCode.String, m_ABCCode, null, true);
   }
   public bool hasABCCode() {
     return hasMember(m_ABCCode);
-  }
-  public void setABCCode(string p_ABCCode) {
-    setPrimalMember(TypeCode.String, m_ABCCode, p_ABCCode, TAG_ABCCode, true);
   }
   public byte getOrderPolicy() {
     return (byte)getPrimalMember(TypeCode.Byte, m_OrderPolicy, null, true);
@@ -590,17 +488,11 @@ public class PlanItems : BusinessObject {
   public bool hasOrderPolicy() {
     return hasMember(m_OrderPolicy);
   }
-  public void setOrderPolicy(byte p_OrderPolicy) {
-    setPrimalMember(TypeCode.Byte, m_OrderPolicy, p_OrderPolicy, TAG_OrderPolicy, true);
-  }
   public string getProductionItem() {
     return (string)getPrimalMember(TypeCode.String, m_ProductionItem, null, true);
   }
   public bool hasProductionItem() {
     return hasMember(m_ProductionItem);
-  }
-  public void setProductionItem(string p_ProductionItem) {
-    setPrimalMember(TypeCode.String, m_ProductionItem, p_ProductionItem, TAG_ProductionItem, true);
   }
   public byte getOrderQuantityDependentRouting() {
     return (byte)getPrimalMember(TypeCode.Byte, m_OrderQuantityDependentRouting, null, true);
@@ -608,17 +500,11 @@ public class PlanItems : BusinessObject {
   public bool hasOrderQuantityDependentRouting() {
     return hasMember(m_OrderQuantityDependentRouting);
   }
-  public void setOrderQuantityDependentRouting(byte p_OrderQuantityDependentRouting) {
-    setPrimalMember(TypeCode.Byte, m_OrderQuantityDependentRouting, p_OrderQuantityDependentRouting, TAG_OrderQuantityDependentRouting, true);
-  }
   public double getBOMQuantity() {
     return (double)getPrimalMember(TypeCode.Double, m_BOMQuantity, null, true);
   }
   public bool hasBOMQuantity() {
     return hasMember(m_BOMQuantity);
-  }
-  public void setBOMQuantity(double p_BOMQuantity) {
-    setPrimalMember(TypeCode.Double, m_BOMQuantity, p_BOMQuantity, TAG_BOMQuantity, true);
   }
   public double getProductionLeadTime() {
     return (double)getPrimalMember(TypeCode.Double, m_ProductionLeadTime, null, true);
@@ -626,17 +512,11 @@ public class PlanItems : BusinessObject {
   public bool hasProductionLeadTime() {
     return hasMember(m_ProductionLeadTime);
   }
-  public void setProductionLeadTime(double p_ProductionLeadTime) {
-    setPrimalMember(TypeCode.Double, m_ProductionLeadTime, p_ProductionLeadTime, TAG_ProductionLeadTime, true);
-  }
   public string getPurchaseItem() {
     return (string)getPrimalMember(TypeCode.String, m_PurchaseItem, null, true);
   }
   public bool hasPurchaseItem() {
     return hasMember(m_PurchaseItem);
-  }
-  public void setPurchaseItem(string p_PurchaseItem) {
-    setPrimalMember(TypeCode.String, m_PurchaseItem, p_PurchaseItem, TAG_PurchaseItem, true);
   }
   public string getBuyer() {
     return (string)getPrimalMember(TypeCode.String, m_Buyer, null, true);
@@ -644,17 +524,11 @@ public class PlanItems : BusinessObject {
   public bool hasBuyer() {
     return hasMember(m_Buyer);
   }
-  public void setBuyer(string p_Buyer) {
-    setPrimalMember(TypeCode.String, m_Buyer, p_Buyer, TAG_Buyer, true);
-  }
   public byte getOrderMethod() {
     return (byte)getPrimalMember(TypeCode.Byte, m_OrderMethod, null, true);
   }
   public bool hasOrderMethod() {
     return hasMember(m_OrderMethod);
-  }
-  public void setOrderMethod(byte p_OrderMethod) {
-    setPrimalMember(TypeCode.Byte, m_OrderMethod, p_OrderMethod, TAG_OrderMethod, true);
   }
   public double getOrderQuantityMultiple() {
     return (double)getPrimalMember(TypeCode.Double, m_OrderQuantityMultiple, null, true);
@@ -662,17 +536,11 @@ public class PlanItems : BusinessObject {
   public bool hasOrderQuantityMultiple() {
     return hasMember(m_OrderQuantityMultiple);
   }
-  public void setOrderQuantityMultiple(double p_OrderQuantityMultiple) {
-    setPrimalMember(TypeCode.Double, m_OrderQuantityMultiple, p_OrderQuantityMultiple, TAG_OrderQuantityMultiple, true);
-  }
   public double getMinimumOrderQuantity() {
     return (double)getPrimalMember(TypeCode.Double, m_MinimumOrderQuantity, null, true);
   }
   public bool hasMinimumOrderQuantity() {
     return hasMember(m_MinimumOrderQuantity);
-  }
-  public void setMinimumOrderQuantity(double p_MinimumOrderQuantity) {
-    setPrimalMember(TypeCode.Double, m_MinimumOrderQuantity, p_MinimumOrderQuantity, TAG_MinimumOrderQuantity, true);
   }
   public double getMaximumOrderQuantity() {
     return (double)getPrimalMember(TypeCode.Double, m_MaximumOrderQuantity, null, true);
@@ -680,17 +548,11 @@ public class PlanItems : BusinessObject {
   public bool hasMaximumOrderQuantity() {
     return hasMember(m_MaximumOrderQuantity);
   }
-  public void setMaximumOrderQuantity(double p_MaximumOrderQuantity) {
-    setPrimalMember(TypeCode.Double, m_MaximumOrderQuantity, p_MaximumOrderQuantity, TAG_MaximumOrderQuantity, true);
-  }
   public double getSafetyTime() {
     return (double)getPrimalMember(TypeCode.Double, m_SafetyTime, null, true);
   }
   public bool hasSafetyTime() {
     return hasMember(m_SafetyTime);
-  }
-  public void setSafetyTime(double p_SafetyTime) {
-    setPrimalMember(TypeCode.Double, m_SafetyTime, p_SafetyTime, TAG_SafetyTime, true);
   }
   public double getSafetyStock() {
     return (double)getPrimalMember(TypeCode.Double, m_SafetyStock, null, true);
@@ -698,17 +560,11 @@ public class PlanItems : BusinessObject {
   public bool hasSafetyStock() {
     return hasMember(m_SafetyStock);
   }
-  public void setSafetyStock(double p_SafetyStock) {
-    setPrimalMember(TypeCode.Double, m_SafetyStock, p_SafetyStock, TAG_SafetyStock, true);
-  }
   public double getMaximumInventory() {
     return (double)getPrimalMember(TypeCode.Double, m_MaximumInventory, null, true);
   }
   public bool hasMaximumInventory() {
     return hasMember(m_MaximumInventory);
-  }
-  public void setMaximumInventory(double p_MaximumInventory) {
-    setPrimalMember(TypeCode.Double, m_MaximumInventory, p_MaximumInventory, TAG_MaximumInventory, true);
   }
   public byte getPlanningBasis() {
     return (byte)getPrimalMember(TypeCode.Byte, m_PlanningBasis, null, true);
@@ -716,17 +572,11 @@ public class PlanItems : BusinessObject {
   public bool hasPlanningBasis() {
     return hasMember(m_PlanningBasis);
   }
-  public void setPlanningBasis(byte p_PlanningBasis) {
-    setPrimalMember(TypeCode.Byte, m_PlanningBasis, p_PlanningBasis, TAG_PlanningBasis, true);
-  }
   public double getEconomicOrderQuantity() {
     return (double)getPrimalMember(TypeCode.Double, m_EconomicOrderQuantity, null, true);
   }
   public bool hasEconomicOrderQuantity() {
     return hasMember(m_EconomicOrderQuantity);
-  }
-  public void setEconomicOrderQuantity(double p_EconomicOrderQuantity) {
-    setPrimalMember(TypeCode.Double, m_EconomicOrderQuantity, p_EconomicOrderQuantity, TAG_EconomicOrderQuantity, true);
   }
   public double getOrderInterval() {
     return (double)getPrimalMember(TypeCode.Double, m_OrderInterval, null, true);
@@ -734,17 +584,11 @@ public class PlanItems : BusinessObject {
   public bool hasOrderInterval() {
     return hasMember(m_OrderInterval);
   }
-  public void setOrderInterval(double p_OrderInterval) {
-    setPrimalMember(TypeCode.Double, m_OrderInterval, p_OrderInterval, TAG_OrderInterval, true);
-  }
   public double getReorderPoint() {
     return (double)getPrimalMember(TypeCode.Double, m_ReorderPoint, null, true);
   }
   public bool hasReorderPoint() {
     return hasMember(m_ReorderPoint);
-  }
-  public void setReorderPoint(double p_ReorderPoint) {
-    setPrimalMember(TypeCode.Double, m_ReorderPoint, p_ReorderPoint, TAG_ReorderPoint, true);
   }
   public double getFixedOrderQuantity() {
     return (double)getPrimalMember(TypeCode.Double, m_FixedOrderQuantity, null, true);
@@ -752,17 +596,11 @@ public class PlanItems : BusinessObject {
   public bool hasFixedOrderQuantity() {
     return hasMember(m_FixedOrderQuantity);
   }
-  public void setFixedOrderQuantity(double p_FixedOrderQuantity) {
-    setPrimalMember(TypeCode.Double, m_FixedOrderQuantity, p_FixedOrderQuantity, TAG_FixedOrderQuantity, true);
-  }
   public string getWarehouseItem() {
     return (string)getPrimalMember(TypeCode.String, m_WarehouseItem, null, true);
   }
   public bool hasWarehouseItem() {
     return hasMember(m_WarehouseItem);
-  }
-  public void setWarehouseItem(string p_WarehouseItem) {
-    setPrimalMember(TypeCode.String, m_WarehouseItem, p_WarehouseItem, TAG_WarehouseItem, true);
   }
   public string getWarehouseUnit() {
     return (string)getPrimalMember(TypeCode.String, m_WarehouseUnit, null, true);
@@ -770,17 +608,11 @@ public class PlanItems : BusinessObject {
   public bool hasWarehouseUnit() {
     return hasMember(m_WarehouseUnit);
   }
-  public void setWarehouseUnit(string p_WarehouseUnit) {
-    setPrimalMember(TypeCode.String, m_WarehouseUnit, p_WarehouseUnit, TAG_WarehouseUnit, true);
-  }
   public byte getWarehouseOrderMethod() {
     return (byte)getPrimalMember(TypeCode.Byte, m_WarehouseOrderMethod, null, true);
   }
   public bool hasWarehouseOrderMethod() {
     return hasMember(m_WarehouseOrderMethod);
-  }
-  public void setWarehouseOrderMethod(byte p_WarehouseOrderMethod) {
-    setPrimalMember(TypeCode.Byte, m_WarehouseOrderMethod, p_WarehouseOrderMethod, TAG_WarehouseOrderMethod, true);
   }
   public double getWarehouseOrderQuantityMultiple() {
     return (double)getPrimalMember(TypeCode.Double, m_WarehouseOrderQuantityMultiple, null, true);
@@ -788,17 +620,11 @@ public class PlanItems : BusinessObject {
   public bool hasWarehouseOrderQuantityMultiple() {
     return hasMember(m_WarehouseOrderQuantityMultiple);
   }
-  public void setWarehouseOrderQuantityMultiple(double p_WarehouseOrderQuantityMultiple) {
-    setPrimalMember(TypeCode.Double, m_WarehouseOrderQuantityMultiple, p_WarehouseOrderQuantityMultiple, TAG_WarehouseOrderQuantityMultiple, true);
-  }
   public double getWarehouseMinimumOrderQuantity() {
     return (double)getPrimalMember(TypeCode.Double, m_WarehouseMinimumOrderQuantity, null, true);
   }
   public bool hasWarehouseMinimumOrderQuantity() {
     return hasMember(m_WarehouseMinimumOrderQuantity);
-  }
-  public void setWarehouseMinimumOrderQuantity(double p_WarehouseMinimumOrderQuantity) {
-    setPrimalMember(TypeCode.Double, m_WarehouseMinimumOrderQuantity, p_WarehouseMinimumOrderQuantity, TAG_WarehouseMinimumOrderQuantity, true);
   }
   public double getWarehouseMaximumOrderQuantity() {
     return (double)getPrimalMember(TypeCode.Double, m_WarehouseMaximumOrderQuantity, null, true);
@@ -806,17 +632,11 @@ public class PlanItems : BusinessObject {
   public bool hasWarehouseMaximumOrderQuantity() {
     return hasMember(m_WarehouseMaximumOrderQuantity);
   }
-  public void setWarehouseMaximumOrderQuantity(double p_WarehouseMaximumOrderQuantity) {
-    setPrimalMember(TypeCode.Double, m_WarehouseMaximumOrderQuantity, p_WarehouseMaximumOrderQuantity, TAG_WarehouseMaximumOrderQuantity, true);
-  }
   public double getWarehouseMaximumInventory() {
     return (double)getPrimalMember(TypeCode.Double, m_WarehouseMaximumInventory, null, true);
   }
   public bool hasWarehouseMaximumInventory() {
     return hasMember(m_WarehouseMaximumInventory);
-  }
-  public void setWarehouseMaximumInventory(double p_WarehouseMaximumInventory) {
-    setPrimalMember(TypeCode.Double, m_WarehouseMaximumInventory, p_WarehouseMaximumInventory, TAG_WarehouseMaximumInventory, true);
   }
   public double getWarehouseOrderInterval() {
     return (double)getPrimalMember(TypeCode.Double, m_WarehouseOrderInterval, null, true);
@@ -824,17 +644,11 @@ public class PlanItems : BusinessObject {
   public bool hasWarehouseOrderInterval() {
     return hasMember(m_WarehouseOrderInterval);
   }
-  public void setWarehouseOrderInterval(double p_WarehouseOrderInterval) {
-    setPrimalMember(TypeCode.Double, m_WarehouseOrderInterval, p_WarehouseOrderInterval, TAG_WarehouseOrderInterval, true);
-  }
   public double getInboundLeadTime() {
     return (double)getPrimalMember(TypeCode.Double, m_InboundLeadTime, null, true);
   }
   public bool hasInboundLeadTime() {
     return hasMember(m_InboundLeadTime);
-  }
-  public void setInboundLeadTime(double p_InboundLeadTime) {
-    setPrimalMember(TypeCode.Double, m_InboundLeadTime, p_InboundLeadTime, TAG_InboundLeadTime, true);
   }
   public double getWarehouseOrderLeadTime() {
     return (double)getPrimalMember(TypeCode.Double, m_WarehouseOrderLeadTime, null, true);
@@ -842,17 +656,11 @@ public class PlanItems : BusinessObject {
   public bool hasWarehouseOrderLeadTime() {
     return hasMember(m_WarehouseOrderLeadTime);
   }
-  public void setWarehouseOrderLeadTime(double p_WarehouseOrderLeadTime) {
-    setPrimalMember(TypeCode.Double, m_WarehouseOrderLeadTime, p_WarehouseOrderLeadTime, TAG_WarehouseOrderLeadTime, true);
-  }
   public byte getTypeOfPlanning() {
     return (byte)getPrimalMember(TypeCode.Byte, m_TypeOfPlanning, null, true);
   }
   public bool hasTypeOfPlanning() {
     return hasMember(m_TypeOfPlanning);
-  }
-  public void setTypeOfPlanning(byte p_TypeOfPlanning) {
-    setPrimalMember(TypeCode.Byte, m_TypeOfPlanning, p_TypeOfPlanning, TAG_TypeOfPlanning, true);
   }
   public double getWarehouseReorderPoint() {
     return (double)getPrimalMember(TypeCode.Double, m_WarehouseReorderPoint, null, true);
@@ -860,17 +668,11 @@ public class PlanItems : BusinessObject {
   public bool hasWarehouseReorderPoint() {
     return hasMember(m_WarehouseReorderPoint);
   }
-  public void setWarehouseReorderPoint(double p_WarehouseReorderPoint) {
-    setPrimalMember(TypeCode.Double, m_WarehouseReorderPoint, p_WarehouseReorderPoint, TAG_WarehouseReorderPoint, true);
-  }
   public double getWarehouseEconomicOrderQuantity() {
     return (double)getPrimalMember(TypeCode.Double, m_WarehouseEconomicOrderQuantity, null, true);
   }
   public bool hasWarehouseEconomicOrderQuantity() {
     return hasMember(m_WarehouseEconomicOrderQuantity);
-  }
-  public void setWarehouseEconomicOrderQuantity(double p_WarehouseEconomicOrderQuantity) {
-    setPrimalMember(TypeCode.Double, m_WarehouseEconomicOrderQuantity, p_WarehouseEconomicOrderQuantity, TAG_WarehouseEconomicOrderQuantity, true);
   }
   public double getWarehouseFixedOrderQuantity() {
     return (double)getPrimalMember(TypeCode.Double, m_WarehouseFixedOrderQuantity, null, true);
@@ -878,17 +680,11 @@ public class PlanItems : BusinessObject {
   public bool hasWarehouseFixedOrderQuantity() {
     return hasMember(m_WarehouseFixedOrderQuantity);
   }
-  public void setWarehouseFixedOrderQuantity(double p_WarehouseFixedOrderQuantity) {
-    setPrimalMember(TypeCode.Double, m_WarehouseFixedOrderQuantity, p_WarehouseFixedOrderQuantity, TAG_WarehouseFixedOrderQuantity, true);
-  }
   public string getCurrency() {
     return (string)getPrimalMember(TypeCode.String, m_Currency, null, true);
   }
   public bool hasCurrency() {
     return hasMember(m_Currency);
-  }
-  public void setCurrency(string p_Currency) {
-    setPrimalMember(TypeCode.String, m_Currency, p_Currency, TAG_Currency, true);
   }
   public double getEstimatedCostPrice() {
     return (double)getPrimalMember(TypeCode.Double, m_EstimatedCostPrice, null, true);
@@ -896,17 +692,11 @@ public class PlanItems : BusinessObject {
   public bool hasEstimatedCostPrice() {
     return hasMember(m_EstimatedCostPrice);
   }
-  public void setEstimatedCostPrice(double p_EstimatedCostPrice) {
-    setPrimalMember(TypeCode.Double, m_EstimatedCostPrice, p_EstimatedCostPrice, TAG_EstimatedCostPrice, true);
-  }
   public string getCostItem() {
     return (string)getPrimalMember(TypeCode.String, m_CostItem, null, true);
   }
   public bool hasCostItem() {
     return hasMember(m_CostItem);
-  }
-  public void setCostItem(string p_CostItem) {
-    setPrimalMember(TypeCode.String, m_CostItem, p_CostItem, TAG_CostItem, true);
   }
   public string getSalesItem() {
     return (string)getPrimalMember(TypeCode.String, m_SalesItem, null, true);
@@ -914,17 +704,11 @@ public class PlanItems : BusinessObject {
   public bool hasSalesItem() {
     return hasMember(m_SalesItem);
   }
-  public void setSalesItem(string p_SalesItem) {
-    setPrimalMember(TypeCode.String, m_SalesItem, p_SalesItem, TAG_SalesItem, true);
-  }
   public double getSalesPrice() {
     return (double)getPrimalMember(TypeCode.Double, m_SalesPrice, null, true);
   }
   public bool hasSalesPrice() {
     return hasMember(m_SalesPrice);
-  }
-  public void setSalesPrice(double p_SalesPrice) {
-    setPrimalMember(TypeCode.Double, m_SalesPrice, p_SalesPrice, TAG_SalesPrice, true);
   }
   public string getEnterpriseUnit() {
     return (string)getPrimalMember(TypeCode.String, m_EnterpriseUnit, null, true);
@@ -932,17 +716,11 @@ public class PlanItems : BusinessObject {
   public bool hasEnterpriseUnit() {
     return hasMember(m_EnterpriseUnit);
   }
-  public void setEnterpriseUnit(string p_EnterpriseUnit) {
-    setPrimalMember(TypeCode.String, m_EnterpriseUnit, p_EnterpriseUnit, TAG_EnterpriseUnit, true);
-  }
   public string getDefaultItemWarehouse() {
     return (string)getPrimalMember(TypeCode.String, m_DefaultItemWarehouse, null, true);
   }
   public bool hasDefaultItemWarehouse() {
     return hasMember(m_DefaultItemWarehouse);
-  }
-  public void setDefaultItemWarehouse(string p_DefaultItemWarehouse) {
-    setPrimalMember(TypeCode.String, m_DefaultItemWarehouse, p_DefaultItemWarehouse, TAG_DefaultItemWarehouse, true);
   }
   public double getSupplyPercentage() {
     return (double)getPrimalMember(TypeCode.Double, m_SupplyPercentage, null, true);
@@ -950,17 +728,11 @@ public class PlanItems : BusinessObject {
   public bool hasSupplyPercentage() {
     return hasMember(m_SupplyPercentage);
   }
-  public void setSupplyPercentage(double p_SupplyPercentage) {
-    setPrimalMember(TypeCode.Double, m_SupplyPercentage, p_SupplyPercentage, TAG_SupplyPercentage, true);
-  }
   public double getManufacturePercentage() {
     return (double)getPrimalMember(TypeCode.Double, m_ManufacturePercentage, null, true);
   }
   public bool hasManufacturePercentage() {
     return hasMember(m_ManufacturePercentage);
-  }
-  public void setManufacturePercentage(double p_ManufacturePercentage) {
-    setPrimalMember(TypeCode.Double, m_ManufacturePercentage, p_ManufacturePercentage, TAG_ManufacturePercentage, true);
   }
   public double getPurchasePercentage() {
     return (double)getPrimalMember(TypeCode.Double, m_PurchasePercentage, null, true);
@@ -968,17 +740,11 @@ public class PlanItems : BusinessObject {
   public bool hasPurchasePercentage() {
     return hasMember(m_PurchasePercentage);
   }
-  public void setPurchasePercentage(double p_PurchasePercentage) {
-    setPrimalMember(TypeCode.Double, m_PurchasePercentage, p_PurchasePercentage, TAG_PurchasePercentage, true);
-  }
   public double getSupplyPercentageByItemGroup() {
     return (double)getPrimalMember(TypeCode.Double, m_SupplyPercentageByItemGroup, null, true);
   }
   public bool hasSupplyPercentageByItemGroup() {
     return hasMember(m_SupplyPercentageByItemGroup);
-  }
-  public void setSupplyPercentageByItemGroup(double p_SupplyPercentageByItemGroup) {
-    setPrimalMember(TypeCode.Double, m_SupplyPercentageByItemGroup, p_SupplyPercentageByItemGroup, TAG_SupplyPercentageByItemGroup, true);
   }
   public double getManufacturePercentageByItemGroup() {
     return (double)getPrimalMember(TypeCode.Double, m_ManufacturePercentageByItemGroup, null, true);
@@ -986,17 +752,11 @@ public class PlanItems : BusinessObject {
   public bool hasManufacturePercentageByItemGroup() {
     return hasMember(m_ManufacturePercentageByItemGroup);
   }
-  public void setManufacturePercentageByItemGroup(double p_ManufacturePercentageByItemGroup) {
-    setPrimalMember(TypeCode.Double, m_ManufacturePercentageByItemGroup, p_ManufacturePercentageByItemGroup, TAG_ManufacturePercentageByItemGroup, true);
-  }
   public double getPurchasePercentageByItemGroup() {
     return (double)getPrimalMember(TypeCode.Double, m_PurchasePercentageByItemGroup, null, true);
   }
   public bool hasPurchasePercentageByItemGroup() {
     return hasMember(m_PurchasePercentageByItemGroup);
-  }
-  public void setPurchasePercentageByItemGroup(double p_PurchasePercentageByItemGroup) {
-    setPrimalMember(TypeCode.Double, m_PurchasePercentageByItemGroup, p_PurchasePercentageByItemGroup, TAG_PurchasePercentageByItemGroup, true);
   }
   public double getSupplyPercentageByCluster() {
     return (double)getPrimalMember(TypeCode.Double, m_SupplyPercentageByCluster, null, true);
@@ -1004,26 +764,17 @@ public class PlanItems : BusinessObject {
   public bool hasSupplyPercentageByCluster() {
     return hasMember(m_SupplyPercentageByCluster);
   }
-  public void setSupplyPercentageByCluster(double p_SupplyPercentageByCluster) {
-    setPrimalMember(TypeCode.Double, m_SupplyPercentageByCluster, p_SupplyPercentageByCluster, TAG_SupplyPercentageByCluster, true);
-  }
   public double getManufacturePercentageByCluster() {
     return (double)getPrimalMember(TypeCode.Double, m_ManufacturePercentageByCluster, null, true);
   }
   public bool hasManufacturePercentageByCluster() {
     return hasMember(m_ManufacturePercentageByCluster);
   }
-  public void setManufacturePercentageByCluster(double p_ManufacturePercentageByCluster) {
-    setPrimalMember(TypeCode.Double, m_ManufacturePercentageByCluster, p_ManufacturePercentageByCluster, TAG_ManufacturePercentageByCluster, true);
-  }
   public double getPurchasePercentageByCluster() {
     return (double)getPrimalMember(TypeCode.Double, m_PurchasePercentageByCluster, null, true);
   }
   public bool hasPurchasePercentageByCluster() {
     return hasMember(m_PurchasePercentageByCluster);
-  }
-  public void setPurchasePercentageByCluster(double p_PurchasePercentageByCluster) {
-    setPrimalMember(TypeCode.Double, m_PurchasePercentageByCluster, p_PurchasePercentageByCluster, TAG_PurchasePercentageByCluster, true);
   }
   /// <summary>
   /// The ItemDataByWarehouseSafetyStock rows that the sub-layout attached, read by position from 0 to the count less one.
@@ -1033,9 +784,6 @@ public class PlanItems : BusinessObject {
   }
   public ItemDataByWarehouseSafetyStock getItemDataByWarehouseSafetyStock(int index) {
     return new ItemDataByWarehouseSafetyStock(getMemberElement(m_ItemDataByWarehouseSafetyStock, index));
-  }
-  public bool hasItemDataByWarehouseSafetyStock() {
-    return hasMember(m_ItemDataByWarehouseSafetyStock);
   }
   public static Type initializeClass() {
     return Type.GetType(_TYPE_NAME);

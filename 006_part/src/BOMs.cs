@@ -103,10 +103,6 @@ public class BOMs : BusinessObject
   {
     return hasMember(m_Item);
   }
-  public void setItem(string p_Item)
-  {
-    setPrimalMember(TypeCode.String, m_Item, p_Item, TAG_Item, true);
-  }
   public double getBOMQuantity()
   {
     return (double)getPrimalMember(TypeCode.Double, m_BOMQuantity, null, true);
@@ -114,10 +110,6 @@ public class BOMs : BusinessObject
   public bool hasBOMQuantity()
   {
     return hasMember(m_BOMQuantity);
-  }
-  public void setBOMQuantity(double p_BOMQuantity)
-  {
-    setPrimalMember(TypeCode.Double, m_BOMQuantity, p_BOMQuantity, TAG_BOMQuantity, true);
   }
   public byte getItemType()
   {
@@ -127,10 +119,6 @@ public class BOMs : BusinessObject
   {
     return hasMember(m_ItemType);
   }
-  public void setItemType(byte p_ItemType)
-  {
-    setPrimalMember(TypeCode.Byte, m_ItemType, p_ItemType, TAG_ItemType, true);
-  }
   public short getPosition()
   {
     return (short)getPrimalMember(TypeCode.Int16, m_Position, null, true);
@@ -138,10 +126,6 @@ public class BOMs : BusinessObject
   public bool hasPosition()
   {
     return hasMember(m_Position);
-  }
-  public void setPosition(short p_Position)
-  {
-    setPrimalMember(TypeCode.Int16, m_Position, p_Position, TAG_Position, true);
   }
   public short getSequenceNumber()
   {
@@ -151,10 +135,6 @@ public class BOMs : BusinessObject
   {
     return hasMember(m_SequenceNumber);
   }
-  public void setSequenceNumber(short p_SequenceNumber)
-  {
-    setPrimalMember(TypeCode.Int16, m_SequenceNumber, p_SequenceNumber, TAG_SequenceNumber, true);
-  }
   public string getComponent()
   {
     return (string)getPrimalMember(TypeCode.String, m_Component, null, true);
@@ -162,10 +142,6 @@ public class BOMs : BusinessObject
   public bool hasComponent()
   {
     return hasMember(m_Component);
-  }
-  public void setComponent(string p_Component)
-  {
-    setPrimalMember(TypeCode.String, m_Component, p_Component, TAG_Component, true);
   }
   public DateTime getEffectiveDate()
   {
@@ -175,10 +151,6 @@ public class BOMs : BusinessObject
   {
     return hasMember(m_EffectiveDate);
   }
-  public void setEffectiveDate(DateTime p_EffectiveDate)
-  {
-    setPrimalMember(TypeCode.DateTime, m_EffectiveDate, p_EffectiveDate, TAG_EffectiveDate, true);
-  }
   public DateTime getExpiryDate()
   {
     return (DateTime)getPrimalMember(TypeCode.DateTime, m_ExpiryDate, null, true);
@@ -186,10 +158,6 @@ public class BOMs : BusinessObject
   public bool hasExpiryDate()
   {
     return hasMember(m_ExpiryDate);
-  }
-  public void setExpiryDate(DateTime p_ExpiryDate)
-  {
-    setPrimalMember(TypeCode.DateTime, m_ExpiryDate, p_ExpiryDate, TAG_ExpiryDate, true);
   }
   public double getNetQuantity()
   {
@@ -199,10 +167,6 @@ public class BOMs : BusinessObject
   {
     return hasMember(m_NetQuantity);
   }
-  public void setNetQuantity(double p_NetQuantity)
-  {
-    setPrimalMember(TypeCode.Double, m_NetQuantity, p_NetQuantity, TAG_NetQuantity, true);
-  }
   public double getScrapPercentage()
   {
     return (double)getPrimalMember(TypeCode.Double, m_ScrapPercentage, null, true);
@@ -210,10 +174,6 @@ public class BOMs : BusinessObject
   public bool hasScrapPercentage()
   {
     return hasMember(m_ScrapPercentage);
-  }
-  public void setScrapPercentage(double p_ScrapPercentage)
-  {
-    setPrimalMember(TypeCode.Double, m_ScrapPercentage, p_ScrapPercentage, TAG_ScrapPercentage, true);
   }
   public short getOperation()
   {
@@ -223,10 +183,6 @@ public class BOMs : BusinessObject
   {
     return hasMember(m_Operation);
   }
-  public void setOperation(short p_Operation)
-  {
-    setPrimalMember(TypeCode.Int16, m_Operation, p_Operation, TAG_Operation, true);
-  }
   public byte getPhantom()
   {
     return (byte)getPrimalMember(TypeCode.Byte, m_Phantom, null, true);
@@ -234,10 +190,6 @@ public class BOMs : BusinessObject
   public bool hasPhantom()
   {
     return hasMember(m_Phantom);
-  }
-  public void setPhantom(byte p_Phantom)
-  {
-    setPrimalMember(TypeCode.Byte, m_Phantom, p_Phantom, TAG_Phantom, true);
   }
   public double getScrapQuantity()
   {
@@ -247,10 +199,6 @@ public class BOMs : BusinessObject
   {
     return hasMember(m_ScrapQuantity);
   }
-  public void setScrapQuantity(double p_ScrapQuantity)
-  {
-    setPrimalMember(TypeCode.Double, m_ScrapQuantity, p_ScrapQuantity, TAG_ScrapQuantity, true);
-  }
   public byte getMultipleRoutings()
   {
     return (byte)getPrimalMember(TypeCode.Byte, m_MultipleRoutings, null, true);
@@ -258,10 +206,6 @@ public class BOMs : BusinessObject
   public bool hasMultipleRoutings()
   {
     return hasMember(m_MultipleRoutings);
-  }
-  public void setMultipleRoutings(byte p_MultipleRoutings)
-  {
-    setPrimalMember(TypeCode.Byte, m_MultipleRoutings, p_MultipleRoutings, TAG_MultipleRoutings, true);
   }
   public string getWarehouse()
   {
@@ -271,10 +215,6 @@ public class BOMs : BusinessObject
   {
     return hasMember(m_Warehouse);
   }
-  public void setWarehouse(string p_Warehouse)
-  {
-    setPrimalMember(TypeCode.String, m_Warehouse, p_Warehouse, TAG_Warehouse, true);
-  }
   public string getManufacturedItem()
   {
     return (string)getPrimalMember(TypeCode.String, m_ManufacturedItem, null, true);
@@ -282,10 +222,6 @@ public class BOMs : BusinessObject
   public bool hasManufacturedItem()
   {
     return hasMember(m_ManufacturedItem);
-  }
-  public void setManufacturedItem(string p_ManufacturedItem)
-  {
-    setPrimalMember(TypeCode.String, m_ManufacturedItem, p_ManufacturedItem, TAG_ManufacturedItem, true);
   }
   public string getDefaultWarehouse()
   {
@@ -295,10 +231,6 @@ public class BOMs : BusinessObject
   {
     return hasMember(m_DefaultWarehouse);
   }
-  public void setDefaultWarehouse(string p_DefaultWarehouse)
-  {
-    setPrimalMember(TypeCode.String, m_DefaultWarehouse, p_DefaultWarehouse, TAG_DefaultWarehouse, true);
-  }
   public string getCluster()
   {
     return (string)getPrimalMember(TypeCode.String, m_Cluster, null, true);
@@ -306,10 +238,6 @@ public class BOMs : BusinessObject
   public bool hasCluster()
   {
     return hasMember(m_Cluster);
-  }
-  public void setCluster(string p_Cluster)
-  {
-    setPrimalMember(TypeCode.String, m_Cluster, p_Cluster, TAG_Cluster, true);
   }
   public string getEnterpriseUnit()
   {
@@ -319,10 +247,6 @@ public class BOMs : BusinessObject
   {
     return hasMember(m_EnterpriseUnit);
   }
-  public void setEnterpriseUnit(string p_EnterpriseUnit)
-  {
-    setPrimalMember(TypeCode.String, m_EnterpriseUnit, p_EnterpriseUnit, TAG_EnterpriseUnit, true);
-  }
   public string getRouting()
   {
     return (string)getPrimalMember(TypeCode.String, m_Routing, null, true);
@@ -330,10 +254,6 @@ public class BOMs : BusinessObject
   public bool hasRouting()
   {
     return hasMember(m_Routing);
-  }
-  public void setRouting(string p_Routing)
-  {
-    setPrimalMember(TypeCode.String, m_Routing, p_Routing, TAG_Routing, true);
   }
   public short getRoutingOperation()
   {
@@ -343,10 +263,6 @@ public class BOMs : BusinessObject
   {
     return hasMember(m_RoutingOperation);
   }
-  public void setRoutingOperation(short p_RoutingOperation)
-  {
-    setPrimalMember(TypeCode.Int16, m_RoutingOperation, p_RoutingOperation, TAG_RoutingOperation, true);
-  }
   public double getProductQuantity()
   {
     return (double)getPrimalMember(TypeCode.Double, m_ProductQuantity, null, true);
@@ -355,10 +271,6 @@ public class BOMs : BusinessObject
   {
     return hasMember(m_ProductQuantity);
   }
-  public void setProductQuantity(double p_ProductQuantity)
-  {
-    setPrimalMember(TypeCode.Double, m_ProductQuantity, p_ProductQuantity, TAG_ProductQuantity, true);
-  }
   public double getPerQuantity()
   {
     return (double)getPrimalMember(TypeCode.Double, m_PerQuantity, null, true);
@@ -366,10 +278,6 @@ public class BOMs : BusinessObject
   public bool hasPerQuantity()
   {
     return hasMember(m_PerQuantity);
-  }
-  public void setPerQuantity(double p_PerQuantity)
-  {
-    setPrimalMember(TypeCode.Double, m_PerQuantity, p_PerQuantity, TAG_PerQuantity, true);
   }
   public static Type initializeClass()
   {

@@ -37,10 +37,6 @@ public class UpdateBOMSuccessFlag : BusinessObject
   {
     return hasMember(m_SuccessFlag);
   }
-  public void setSuccessFlag(int p_SuccessFlag)
-  {
-    setPrimalMember(TypeCode.Int32, m_SuccessFlag, p_SuccessFlag, TAG_SuccessFlag, true);
-  }
   public static Type initializeClass()
   {
     return Type.GetType(_TYPE_NAME);

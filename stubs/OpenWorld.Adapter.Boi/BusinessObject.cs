@@ -135,23 +135,19 @@ namespace OpenWorld.Adapter.Boi
         }
 
         /// <summary>
-        /// Fills an object of the given type from an element: each attribute or child whose tag the
-        /// type registers sets its member, a nested object for a supporting type, one element more
+        /// Fills an object of the given type from an element: each child whose tag the type
+        /// registers sets its member, a nested object for a supporting type, one element more
         /// of the vector for a vector index. Other tags are ignored.
         /// </summary>
         internal static BusinessObject fromElement(XElement element, Type type)
         {
             TypeInfo typeInfo = info(type.AssemblyQualifiedName);
             BusinessObject bo = new BusinessObject(type.AssemblyQualifiedName);
-            var values = element.Attributes().Select(a => (a.Name.LocalName, (object)a.Value))
-                .Concat(element.Elements().Select(e => (e.Name.LocalName, (object)e)));
-            foreach (var (tag, value) in values)
+            foreach (XElement child in element.Elements())
             {
-                if (!typeInfo.tags.TryGetValue(tag, out var slot))
+                if (!typeInfo.tags.TryGetValue(child.Name.LocalName, out var slot))
                     continue;
-                object member = value is XElement child
-                    ? (slot.type >= 0 ? fromElement(child, typeInfo.types[slot.type]) : (object)child.Value)
-                    : value;
+                object member = slot.type >= 0 ? fromElement(child, typeInfo.types[slot.type]) : (object)child.Value;
                 if (slot.vector < 0)
                     bo.m_members[slot.member] = member;
                 else
