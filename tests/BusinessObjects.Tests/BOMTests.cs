@@ -58,9 +58,13 @@ public class BOMTests
     [Fact]
     public void ListProductionBOMsNoRoutingByClusterForPlanner()
     {
+        // line 40 takes C2 from W2, which lies in cluster CL2: its default warehouse comes from there
+        Db.Insert("tcemm112", "comp", 1, "cwar", "W2", "dicl", "CL2", "grid", "EU2");
+        Db.Insert("cprpd100", "plni", "PL-C2-2", "item", "C2", "clus", "CL2", "cwar", "W2");
+        Db.Insert("tibom010", "mitm", "P", "pono", 40, "seqn", 1, "sitm", "C2", "qana", 1, "cwar", "W2", "indt", Effective, "exdt", Expiry);
         var lines = Read(Manager.ListProductionBOMsNoRoutingByClusterForPlanner("P", "P", 0, 9, 5, 5, 1, "ST"),
             b => $"{b.getPosition()}:{b.getCluster()}:{b.getEnterpriseUnit()}:{b.getDefaultWarehouse()}");
-        Assert.Equal(new[] { "10:CL:EU1:W1", "20:CL:EU1:W1" }, lines);
+        Assert.Equal(new[] { "10:CL:EU1:W1", "20:CL:EU1:W1", "40:CL:EU1:W2" }, lines);
     }
 
     [Fact]
