@@ -29,10 +29,10 @@ public class BOMTests
         Db.Insert("cprpd100", "plni", "PL-" + item, "item", item, "clus", "CL", "cwar", "W1", "sour", 1, "pbpl", 5);
     }
 
-    static void Line(string parent, short position, string component, double quantity)
+    static void Line(string parent, short position, string component, double quantity, string warehouse = "W1")
     {
         Db.Insert("tibom010", "mitm", parent, "pono", position, "seqn", 1, "sitm", component, "qana", quantity,
-            "cwar", "W1", "indt", Effective, "exdt", Expiry);
+            "cwar", warehouse, "indt", Effective, "exdt", Expiry);
     }
 
     static string[] Read(BOMsIterator it, Func<BOMs, string> show)
@@ -61,7 +61,7 @@ public class BOMTests
         // line 40 takes C2 from W2, which lies in cluster CL2: its default warehouse comes from there
         Db.Insert("tcemm112", "comp", 1, "cwar", "W2", "dicl", "CL2", "grid", "EU2");
         Db.Insert("cprpd100", "plni", "PL-C2-2", "item", "C2", "clus", "CL2", "cwar", "W2");
-        Db.Insert("tibom010", "mitm", "P", "pono", 40, "seqn", 1, "sitm", "C2", "qana", 1, "cwar", "W2", "indt", Effective, "exdt", Expiry);
+        Line("P", 40, "C2", 1, "W2");
         var lines = Read(Manager.ListProductionBOMsNoRoutingByClusterForPlanner("P", "P", 0, 9, 5, 5, 1, "ST"),
             b => $"{b.getPosition()}:{b.getCluster()}:{b.getEnterpriseUnit()}:{b.getDefaultWarehouse()}");
         Assert.Equal(new[] { "10:CL:EU1:W1", "20:CL:EU1:W1", "40:CL:EU1:W2" }, lines);
