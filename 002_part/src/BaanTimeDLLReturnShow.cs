@@ -74,7 +74,7 @@ public class BaanTimeDLLReturnShow : BusinessObject
     public void setBaanTimeWrapperShow(BaanTimeWrapperShow p_BaanTimeWrapperShow)
     {
         setMemberBusinessElement(
-                m_BaanTimeWrapperShow, (BusinessObject)p_BaanTimeWrapperShow);
+                m_BaanTimeWrapperShow, p_BaanTimeWrapperShow);
     }
 
     public static Type initializeClass()
@@ -87,7 +87,7 @@ public class BaanTimeDLLReturnShow : BusinessObject
     {
         // The supporting type is filled in before setDependencies reads s_typeElements; with the
         // order reversed, index 0 would still be null.
-        s_typeElements[0] = BaanTimeWrapperShow.initializeClass();
+        s_typeElements[c_BaanTimeWrapperShow] = BaanTimeWrapperShow.initializeClass();
         Type ourType = Type.GetType(_TYPE_NAME);
         string[] tagNames = { _TAG_NAME, "BaanTimeDLLReturnShow" };
         setNames(ourType, tagNames);

@@ -77,7 +77,7 @@ public class BaanTimeWrapperShow : BusinessObject
     public void setBaanTime(BaanTime p_BaanTime)
     {
         setMemberBusinessElement(
-                m_BaanTime, (BusinessObject)p_BaanTime);
+                m_BaanTime, p_BaanTime);
     }
 
     public static Type initializeClass()
@@ -90,7 +90,7 @@ public class BaanTimeWrapperShow : BusinessObject
     {
         // Initializing BaanTime first ensures its type info is registered before this type
         // declares it as a dependency.
-        s_typeElements[0] = BaanTime.initializeClass();
+        s_typeElements[c_BaanTime] = BaanTime.initializeClass();
         Type ourType = Type.GetType(_TYPE_NAME);
         string[] tagNames = { _TAG_NAME, "BaanTimeWrapperShow" };
         setNames(ourType, tagNames);
