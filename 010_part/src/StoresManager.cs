@@ -9,17 +9,12 @@ public class StoresManager : BusinessObjectManager
 	/// Resolved by simple name; null here if Stores is moved into a namespace.
 	/// </summary>
 	static Type[] s_businessObjectTypes = { Type.GetType("Stores") };
-	/// <summary>
-	/// Still null when the query specs below are built, since nothing assigns it.
-	/// </summary>
-	static BaanSqlQueryLayoutSpec tmp_tlf;
-	static BaanSqlQueryParameterSpec[] tmp_tlp;
 
 	static BaanSqlQuerySpec s_bsq_show = new BaanSqlQuerySpec(
-	"select  danch310.* from danch310 where danch310._index1 = {:StoreID}", "show", tmp_tlf, Type.GetType("Stores"));
+	"select  danch310.* from danch310 where danch310._index1 = {:StoreID}", "show", null, Type.GetType("Stores"));
 
 	static BaanSqlQuerySpec s_bsq_list = new BaanSqlQuerySpec(
-	"select danch310.* from danch310 where danch310._index1 inrange {:FromStoreID} and {:ToStoreID}", "list", tmp_tlf, Type.GetType("Stores"));
+	"select danch310.* from danch310 where danch310._index1 inrange {:FromStoreID} and {:ToStoreID}", "list", null, Type.GetType("Stores"));
 
 
 	/// <summary>
@@ -27,13 +22,11 @@ public class StoresManager : BusinessObjectManager
 	/// </summary>
 	static StoresManager()
 	{
-		tmp_tlp = new BaanSqlQueryParameterSpec[] {
-				new BaanSqlQueryParameterSpec("StoreID", "string", "danch310.stor")};
-		s_bsq_show.setParameters(tmp_tlp);
-		tmp_tlp = new BaanSqlQueryParameterSpec[] {
+		s_bsq_show.setParameters(new BaanSqlQueryParameterSpec[] {
+				new BaanSqlQueryParameterSpec("StoreID", "string", "danch310.stor")});
+		s_bsq_list.setParameters(new BaanSqlQueryParameterSpec[] {
 			new BaanSqlQueryParameterSpec("FromStoreID", "string", "danch310.stor"),
-			new BaanSqlQueryParameterSpec("ToStoreID", "string", "danch310.stor")};
-		s_bsq_list.setParameters(tmp_tlp);
+			new BaanSqlQueryParameterSpec("ToStoreID", "string", "danch310.stor")});
 	}
 
 	public StoresManager()
@@ -43,9 +36,9 @@ public class StoresManager : BusinessObjectManager
 	public Stores show(String p_StoreID)
 	{
 		// Values bind by position, in the order the parameters were declared.
-		String[] tlp = { p_StoreID
+		String[] parameterValues = { p_StoreID
 		};
-		BusinessObject bo = baanSqlQueryBusinessObject(s_bsq_show, tlp);
+		BusinessObject bo = baanSqlQueryBusinessObject(s_bsq_show, parameterValues);
 		// Null means no row has that ID.
 		return bo != null ? new Stores(bo) : null;
 	}
@@ -55,9 +48,9 @@ public class StoresManager : BusinessObjectManager
 	/// </summary>
 	public void addShow(String p_StoreID)
 	{
-		String[] tlp = { p_StoreID
+		String[] parameterValues = { p_StoreID
 		};
-		addBaanSqlQuery(s_bsq_show, tlp);
+		addBaanSqlQuery(s_bsq_show, parameterValues);
 	}
 
 	/// <summary>
@@ -65,18 +58,18 @@ public class StoresManager : BusinessObjectManager
 	/// </summary>
 	public StoresIterator list(String p_FromStoreID, String p_ToStoreID)
 	{
-		String[] tlp = { p_FromStoreID,
+		String[] parameterValues = { p_FromStoreID,
 						 p_ToStoreID
 		};
-		return new StoresIterator(baanSqlQueryIterator(s_bsq_list, tlp));
+		return new StoresIterator(baanSqlQueryIterator(s_bsq_list, parameterValues));
 	}
 
 	public void addList(String p_FromStoreID, String p_ToStoreID)
 	{
-		String[] tlp = { p_FromStoreID,
+		String[] parameterValues = { p_FromStoreID,
 						 p_ToStoreID
 		};
-		addBaanSqlQuery(s_bsq_list, tlp);
+		addBaanSqlQuery(s_bsq_list, parameterValues);
 	}
 
 	protected override Type[] getBusinessObjectTypes()
