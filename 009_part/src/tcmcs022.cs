@@ -135,9 +135,7 @@ public class SelectionCodesManager : BusinessObjectManager
                                       p_FromSelectionCode, p_ToSelectionCode
                                   };
 
-        Iterator intIterator = baanSqlQueryIterator(s_bsq_ListForPlanner, bsqParamValues);
-
-        return (new SelectionCodesIterator(intIterator));
+        return (new SelectionCodesIterator(baanSqlQueryIterator(s_bsq_ListForPlanner, bsqParamValues)));
     }
 
     public void addListForPlanner(string p_FromSelectionCode,
@@ -158,10 +156,10 @@ public class SelectionCodesManager : BusinessObjectManager
                                       p_SelectionCode
                                   };
 
-        BusinessObject intBo = baanSqlQueryBusinessObject(s_bsq_Show, bsqParamValues);
+        BusinessObject bo = baanSqlQueryBusinessObject(s_bsq_Show, bsqParamValues);
 
         // A missing record gives null instead of an empty wrapper.
-        return ((intBo == null) ? null : new SelectionCodes(intBo));
+        return ((bo == null) ? null : new SelectionCodes(bo));
     }
 
     public void addShow(string p_SelectionCode)
@@ -211,17 +209,17 @@ public class SelectionCodesManager : BusinessObjectManager
     /// </summary>
     static SelectionCodesManager()
     {
-        BaanSqlQueryParameterSpec[] intBSQParameters = 
+        BaanSqlQueryParameterSpec[] listForPlannerParameters = 
             {
                 new BaanSqlQueryParameterSpec("FromSelectionCode", "string", "tcmcs022.csel"),
                 new BaanSqlQueryParameterSpec("ToSelectionCode", "string", "tcmcs022.csel")
             };
-        s_bsq_ListForPlanner.setParameters(intBSQParameters);
+        s_bsq_ListForPlanner.setParameters(listForPlannerParameters);
 
-        BaanSqlQueryParameterSpec[] intShowParameters = 
+        BaanSqlQueryParameterSpec[] showParameters = 
             {
                 new BaanSqlQueryParameterSpec("SelectionCode", "string", "tcmcs022.csel")
             };
-        s_bsq_Show.setParameters(intShowParameters);
+        s_bsq_Show.setParameters(showParameters);
     }
 }
