@@ -19,8 +19,8 @@ public class SegmentsManager : BusinessObjectManager
 		public Segments show(String p_SegmentCode, byte p_RequirementType)
 		{
 			// The byte is passed as decimal text, which the query spec types as "ui1".
-			string[] p_parameters = new string[]{p_SegmentCode, p_RequirementType.ToString()};
-			BusinessObject bo = baanSqlQueryBusinessObject(s_bsq_show, p_parameters);
+			string[] parameterValues = new string[]{p_SegmentCode, p_RequirementType.ToString()};
+			BusinessObject bo = baanSqlQueryBusinessObject(s_bsq_show, parameterValues);
 			return (bo != null) ? new Segments(bo) : null;
 		}
 		
@@ -29,8 +29,8 @@ public class SegmentsManager : BusinessObjectManager
 		/// </summary>
 		public void addShow(String p_SegmentCode, byte p_RequirementType)
 		{
-			string[] p_parameters = new string[]{p_SegmentCode, p_RequirementType.ToString()};
-			addBaanSqlQuery(s_bsq_show, p_parameters);
+			string[] parameterValues = new string[]{p_SegmentCode, p_RequirementType.ToString()};
+			addBaanSqlQuery(s_bsq_show, parameterValues);
 		}
 		
 		/// <summary>
@@ -39,8 +39,8 @@ public class SegmentsManager : BusinessObjectManager
 		/// </summary>
 		public SegmentsIterator list(String p_FromSegmentCode, String p_ToSegmentCode, byte p_FromRequirementType, byte p_ToRequirementType)
 		{
-			string[] p_parameters = new string[]{p_FromSegmentCode, p_ToSegmentCode, p_FromRequirementType.ToString(), p_ToRequirementType.ToString()};
-			return new SegmentsIterator(baanSqlQueryIterator(s_bsq_list, p_parameters));
+			string[] parameterValues = new string[]{p_FromSegmentCode, p_ToSegmentCode, p_FromRequirementType.ToString(), p_ToRequirementType.ToString()};
+			return new SegmentsIterator(baanSqlQueryIterator(s_bsq_list, parameterValues));
 		}
 		
 		/// <summary>
@@ -48,8 +48,8 @@ public class SegmentsManager : BusinessObjectManager
 		/// </summary>
 		public void addList(String p_FromSegmentCode, String p_ToSegmentCode, byte p_FromRequirementType, byte p_ToRequirementType)
 		{
-			string[] p_parameters = new string[]{p_FromSegmentCode, p_ToSegmentCode, p_FromRequirementType.ToString(), p_ToRequirementType.ToString()};
-			addBaanSqlQuery(s_bsq_list, p_parameters);
+			string[] parameterValues = new string[]{p_FromSegmentCode, p_ToSegmentCode, p_FromRequirementType.ToString(), p_ToRequirementType.ToString()};
+			addBaanSqlQuery(s_bsq_list, parameterValues);
 		}
 		
 		protected override Type[] getBusinessObjectTypes()
@@ -62,26 +62,24 @@ public class SegmentsManager : BusinessObjectManager
 		static SegmentsManager()
 		{
 			s_businessObjectTypes = new Type[]{System.Type.GetType("Segments")};
-			BusinessObjectManager.BaanSqlQueryLayoutSpec l_getAll_bsql_layout = null;
-			BusinessObjectManager.BaanSqlQueryParameterSpec[] p_parameters;
+			BusinessObjectManager.BaanSqlQueryParameterSpec[] parameters;
 			// The braces around the code parameter compare it against the whole first index; rtype
 			// is filtered separately.
-			s_bsq_show = new BusinessObjectManager.BaanSqlQuerySpec("select tdisa015.* from tdisa015 where tdisa015._index1 = {:SegmentCode} and tdisa015.rtype = :RequirementType", "show", l_getAll_bsql_layout, System.Type.GetType("Segments"));
-			p_parameters = new BusinessObjectManager.BaanSqlQueryParameterSpec[2];
+			s_bsq_show = new BusinessObjectManager.BaanSqlQuerySpec("select tdisa015.* from tdisa015 where tdisa015._index1 = {:SegmentCode} and tdisa015.rtype = :RequirementType", "show", null, System.Type.GetType("Segments"));
+			parameters = new BusinessObjectManager.BaanSqlQueryParameterSpec[2];
 			// Parameter order must match the array built in show and addShow: code first, then
 			// type.
-			p_parameters[0] = new BusinessObjectManager.BaanSqlQueryParameterSpec("SegmentCode", "string", "tdisa015.segc");
-			p_parameters[1] = new BusinessObjectManager.BaanSqlQueryParameterSpec("RequirementType", "ui1", "tdisa015.rtype");
-			s_bsq_show.setParameters(p_parameters);
-			l_getAll_bsql_layout = null;
-			s_bsq_list = new BusinessObjectManager.BaanSqlQuerySpec("select tdisa015.* from tdisa015 where tdisa015._index1 inrange {:FromSegmentCode} and {:ToSegmentCode} and tdisa015.rtype inrange :FromRequirementType and :ToRequirementType", "list", l_getAll_bsql_layout, System.Type.GetType("Segments"));
-			p_parameters = new BusinessObjectManager.BaanSqlQueryParameterSpec[4];
+			parameters[0] = new BusinessObjectManager.BaanSqlQueryParameterSpec("SegmentCode", "string", "tdisa015.segc");
+			parameters[1] = new BusinessObjectManager.BaanSqlQueryParameterSpec("RequirementType", "ui1", "tdisa015.rtype");
+			s_bsq_show.setParameters(parameters);
+			s_bsq_list = new BusinessObjectManager.BaanSqlQuerySpec("select tdisa015.* from tdisa015 where tdisa015._index1 inrange {:FromSegmentCode} and {:ToSegmentCode} and tdisa015.rtype inrange :FromRequirementType and :ToRequirementType", "list", null, System.Type.GetType("Segments"));
+			parameters = new BusinessObjectManager.BaanSqlQueryParameterSpec[4];
 			// Order must match the array built in list and addList: from and to codes, then from
 			// and to types.
-			p_parameters[0] = new BusinessObjectManager.BaanSqlQueryParameterSpec("FromSegmentCode", "string", "tdisa015.segc");
-			p_parameters[1] = new BusinessObjectManager.BaanSqlQueryParameterSpec("ToSegmentCode", "string", "tdisa015.segc");
-			p_parameters[2] = new BusinessObjectManager.BaanSqlQueryParameterSpec("FromRequirementType", "ui1", "tdisa015.rtype");
-			p_parameters[3] = new BusinessObjectManager.BaanSqlQueryParameterSpec("ToRequirementType", "ui1", "tdisa015.rtype");
-			s_bsq_list.setParameters(p_parameters);
+			parameters[0] = new BusinessObjectManager.BaanSqlQueryParameterSpec("FromSegmentCode", "string", "tdisa015.segc");
+			parameters[1] = new BusinessObjectManager.BaanSqlQueryParameterSpec("ToSegmentCode", "string", "tdisa015.segc");
+			parameters[2] = new BusinessObjectManager.BaanSqlQueryParameterSpec("FromRequirementType", "ui1", "tdisa015.rtype");
+			parameters[3] = new BusinessObjectManager.BaanSqlQueryParameterSpec("ToRequirementType", "ui1", "tdisa015.rtype");
+			s_bsq_list.setParameters(parameters);
 		}
 }
