@@ -217,9 +217,7 @@ public class SegmentationParametersManager : BusinessObjectManager
 	/// </summary>
 	public  SegmentationParameterIterator 	list												()
 	{
-		string[]						vectorKeys;
-		vectorKeys = new string[0];
-		return new SegmentationParameterIterator(baanSqlQueryIterator(s_bsq_list, vectorKeys));
+		return new SegmentationParameterIterator(baanSqlQueryIterator(s_bsq_list, new string[0]));
 	}
 
 	/// <summary>
@@ -227,9 +225,7 @@ public class SegmentationParametersManager : BusinessObjectManager
 	/// </summary>
 	public  void  							addList 											()
 	{
-		string[]						vectorKeys;
-		vectorKeys = new string[0];
-		addBaanSqlQuery(s_bsq_list, vectorKeys);
+		addBaanSqlQuery(s_bsq_list, new string[0]);
 	}
 
 	protected override System.Type[] getBusinessObjectTypes ()
@@ -245,6 +241,6 @@ public class SegmentationParametersManager : BusinessObjectManager
 		s_businessObjectTypes = new Type[]{System.Type.GetType("SegmentationParameter")};
 		// Selects every column of tcibd000 in _index1 order, labels the query "list", passes no
 		// layout and maps each row to SegmentationParameter.
-		s_bsq_list																	= new BaanSqlQuerySpec("select tcibd000.* from tcibd000 order by tcibd000._index1", "list", (BaanSqlQueryLayoutSpec)null, System.Type.GetType("SegmentationParameter"));
+		s_bsq_list																	= new BaanSqlQuerySpec("select tcibd000.* from tcibd000 order by tcibd000._index1", "list", null, System.Type.GetType("SegmentationParameter"));
 	}
 }
