@@ -16,10 +16,10 @@ public class PlanItemsManager : BusinessObjectManager {
       System.Type.GetType("PlanItems"),
       System.Type.GetType("ItemDataByWarehouseSafetyStock")
     };
-    BaanSqlQuerySubLayoutSpec[] bsqlsls;
-    BaanSqlQueryLayoutSpec bsqls;
+    BaanSqlQuerySubLayoutSpec[] subLayouts;
+    BaanSqlQueryLayoutSpec layout;
 
-    bsqls = new BaanSqlQueryLayoutSpec("cprpd100", false);
+    layout = new BaanSqlQueryLayoutSpec("cprpd100", false);
     // Each plan item row is joined to item, ordering, warehouse and strategy data. UNREF SKIP
     // drops the plan item when the item or its ordering data is missing; UNREF CLEAR keeps the row
     // with those columns emptied.
@@ -83,7 +83,7 @@ public class PlanItemsManager : BusinessObjectManager {
 "\t\tHINT ARRAY FETCHING AND " + 
 "\t\tARRAY SIZE 100 AND " + 
 "\t\tBUFFER 100 ROWS",
-      "ListForPlanner", bsqls, System.Type.GetType("PlanItems"));
+      "ListForPlanner", layout, System.Type.GetType("PlanItems"));
     // Parameter order must match the value arrays built in ListForPlanner and addListForPlanner,
     // which pass values by position.
     s_bsq_ListForPlanner.setParameters(new BaanSqlQueryParameterSpec[] {
@@ -100,7 +100,6 @@ public class PlanItemsManager : BusinessObjectManager {
     });
     // The query has no layout of its own; it is attached below as a sub-layout of the planner
     // list.
-    bsqls = null;
     s_bsq_ListSafetyStockForPlanner = new BaanSqlQuerySpec(
       "SELECT whwmd210.cwar, whwmd210.uidt, whwmd210.sfst " + 
 "            FROM   whwmd210, tcemm112 " + 
@@ -110,7 +109,7 @@ public class PlanItemsManager : BusinessObjectManager {
 "            HINT ARRAY FETCHING AND " + 
 "                 ARRAY SIZE 10 AND " + 
 "                 BUFFER 10 ROWS",
-      "ListSafetyStockForPlanner", bsqls, System.Type.GetType("ItemDataByWarehouseSafetyStock"));
+      "ListSafetyStockForPlanner", null, System.Type.GetType("ItemDataByWarehouseSafetyStock"));
     // The third argument links Item and Cluster to the parent row's item and cluster, so in the
     // sub-layout each plan item gets its own safety stock rows.
     s_bsq_ListSafetyStockForPlanner.setParameters(new BaanSqlQueryParameterSpec[] {
@@ -118,22 +117,21 @@ public class PlanItemsManager : BusinessObjectManager {
       new BaanSqlQueryParameterSpec("Cluster", "string", "cprpd100.clus"),
       new BaanSqlQueryParameterSpec("Company", "i2", null)
     });
-    bsqls = null;
     // Returns at most one business object, looked up by plan item key.
     s_bsq_Show = new BaanSqlQuerySpec(
       "SELECT * " + 
 "             FROM   cprpd100 " + 
 "             WHERE  :PlanItem REFERS TO cprpd100._index2",
-      "Show", bsqls, System.Type.GetType("PlanItems"));
+      "Show", null, System.Type.GetType("PlanItems"));
     s_bsq_Show.setParameters(new BaanSqlQueryParameterSpec[] {
       new BaanSqlQueryParameterSpec("PlanItem", "string", null)
     });
     // Must run after both specs exist, because the sub-layout refers to
     // s_bsq_ListSafetyStockForPlanner.
-    bsqlsls = new BaanSqlQuerySubLayoutSpec[1];
-    bsqls = new BaanSqlQueryLayoutSpec("whwmd210", false);
-    bsqlsls[0] = new BaanSqlQuerySubLayoutSpec(bsqls, true, s_bsq_ListSafetyStockForPlanner, true, true);
-    s_bsq_ListForPlanner.layoutDef.setSubLayouts(bsqlsls);
+    subLayouts = new BaanSqlQuerySubLayoutSpec[1];
+    layout = new BaanSqlQueryLayoutSpec("whwmd210", false);
+    subLayouts[0] = new BaanSqlQuerySubLayoutSpec(layout, true, s_bsq_ListSafetyStockForPlanner, true, true);
+    s_bsq_ListForPlanner.layoutDef.setSubLayouts(subLayouts);
 
   }
   /// <summary>
@@ -197,9 +195,7 @@ public class PlanItemsManager : BusinessObjectManager {
     BusinessObject result = baanSqlQueryBusinessObject(s_bsq_Show, new String[] {
       p_PlanItem
     });
-    // The object cast forces a reference comparison, so no overloaded equality on BusinessObject
-    // is used.
-    return (object)result != null ? new PlanItems(result) : null;
+    return result != null ? new PlanItems(result) : null;
   }
   public void addShow(string p_PlanItem) {
     addBaanSqlQuery(s_bsq_Show, new String[] {
