@@ -82,7 +82,7 @@ namespace OpenWorld.Adapter.Boi
             return getPrimalMember(typeCode, member, null, true);
         }
 
-        public object getPrimalMember(TypeCode typeCode, int member, string tag, bool flag)
+        public object getPrimalMember(TypeCode typeCode, int member, string tag, bool isElement)
         {
             object value = m_members[member];
             if (value == null)
@@ -97,7 +97,7 @@ namespace OpenWorld.Adapter.Boi
             setPrimalMember(typeCode, member, value, tag, true);
         }
 
-        public void setPrimalMember(TypeCode typeCode, int member, object value, string tag, bool flag)
+        public void setPrimalMember(TypeCode typeCode, int member, object value, string tag, bool isElement)
         {
             m_members[member] = value;
         }
