@@ -1,4 +1,4 @@
-// File name: tcmcs022.cs
+// File name: SelectionCodes.cs
 //
 // Baan DEV code generator Rel. 4.0.0.0 (Build 163) (Nov 26 2009)
 
